@@ -37,7 +37,7 @@ namespace WOJ_WPF_HCIScreens.Tests
             var il = Pe.GetMethodBody(definition.RelativeVirtualAddress).GetILBytes();
             for (var i = 0; i + 4 < il.Length; i++)
             {
-                if (il[i] == 0x72 && il[i + 4] == 0x70)
+                if (il[i] == (byte)ILOpCode.Ldstr && il[i + 4] == (byte)HandleKind.UserString)
                 {
                     yield return Metadata.GetUserString(MetadataTokens.UserStringHandle(BitConverter.ToInt32(il, i + 1) & 0xFFFFFF));
                 }
